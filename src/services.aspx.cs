@@ -1,0 +1,21 @@
+using System;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.WebControls; 
+using System.Web.UI.WebControls.WebParts;
+using System.Web.UI.HtmlControls;
+
+namespace ECMS.Web
+{
+    public partial class services : System.Web.UI.Page
+    {
+        protected siteheader siteheader1;
+        protected sitefooter sitefooter1;
+
+        protected void Page_Load(object sender, EventArgs e)
+        {
+          
+        }
+    }
+}
