@@ -1,0 +1,2 @@
+<%@ Control Inherits="ECMS.Web.sitefooter" %>
+<p>Copyright ECMS</p>

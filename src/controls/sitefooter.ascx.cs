@@ -1,0 +1,6 @@
+namespace ECMS.Web
+{
+    public partial class sitefooter : System.Web.UI.UserControl
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace ECMS.Web
+{
+    public partial class siteheader : System.Web.UI.UserControl
+    {
+    }
+}
