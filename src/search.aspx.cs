@@ -41,8 +41,8 @@ namespace ECMS.Web
                 .Replace("$", "").Replace("$", "").Replace("^", "").Replace("+", "")
                 .Replace("-", "").Replace("`", "");
 
-            var news = ArticleFactory.GetList(20, " title like '%" + keywords + "%' ");
-            var videos = VideoFactory.GetList(" videoname like '%" + keywords + "%' "); 
+            var news = ArticleFactory.GetList(20, " title like @kw ", "%" + keywords + "%");
+            var videos = VideoFactory.GetList(" videoname like @kw ", "%" + keywords + "%"); 
             
             ArticleList = news;
             VideoList = videos;

@@ -19,9 +19,9 @@ namespace ECMS.Core.Factory
             DbHelper.Execute("update article set hits=hits+1 where articleid=@value", articleid);
         }
 
-        public static DataTable GetList(int top, string where)
+        public static DataTable GetList(int top, string where, object kw)
         {
-            return DbHelper.Query("select * from article where " + where + " order by articleid desc limit @value", top);
+            return DbHelper.Query("select * from article where " + where + " order by articleid desc limit @value", top, kw);
         }
     }
 }

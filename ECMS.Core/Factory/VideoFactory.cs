@@ -19,9 +19,9 @@ namespace ECMS.Core.Factory
             DbHelper.Execute("update video set hits=hits+1 where videoid=@value", videoid);
         }
 
-        public static DataTable GetList(string where)
+        public static DataTable GetList(string where, object kw)
         {
-            return DbHelper.Query("select * from video where " + where, null);
+            return DbHelper.Query("select * from video where " + where, null, kw);
         }
     }
 }
