@@ -23,14 +23,14 @@ namespace ECMS.Web
         {
             if (!Page.IsPostBack)
             {
-                LoadSearcData();
+                LoadSearchData();
             }
         }
 
         /// <summary>
         /// 搜索并显示搜索结果
         /// </summary>
-        private void LoadSearcData()
+        private void LoadSearchData()
         {
             //URL解码/ HTML解码/ 检测参数是否有不正常字符
             var keywords = Server.UrlDecode(HYRequest.GetQueryString("kw").Trim());
@@ -41,11 +41,8 @@ namespace ECMS.Web
                 .Replace("$", "").Replace("$", "").Replace("^", "").Replace("+", "")
                 .Replace("-", "").Replace("`", "");
 
-            var news = ArticleFactory.GetList(20, " title like @kw ", "%" + keywords + "%");
-            var videos = VideoFactory.GetList(" videoname like @kw ", "%" + keywords + "%"); 
-            
-            ArticleList = news;
-            VideoList = videos;
+            ArticleList = ArticleFactory.GetList(20, " title like @kw ", "%" + keywords + "%");
+            VideoList = VideoFactory.GetList(" videoname like @kw ", "%" + keywords + "%");
         }
     }
 }
