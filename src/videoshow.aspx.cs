@@ -25,15 +25,14 @@ namespace ECMS.Web
             if (!Page.IsPostBack)
             {
                 var videoid = HYRequest.GetInt("videoid", 0);
-                Video tmpVideo = VideoFactory.Get(videoid);
-                if (tmpVideo == null)
+                VideoInfo = VideoFactory.Get(videoid);
+                if (VideoInfo == null)
                     Response.Redirect("/");
-                VideoInfo = tmpVideo;
 
                 var list = new List<string>();
-                if (tmpVideo.videos.Length > 0)
+                if (VideoInfo.videos.Length > 0)
                 {
-                    var channelsArr = tmpVideo.videos.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
+                    var channelsArr = VideoInfo.videos.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
                     foreach (var item in channelsArr)
                     {
                         list.Add(item);
